@@ -8,6 +8,10 @@ namespace EvvaTo.DemoApplication
 	/// </summary>
 	public class SortableBindingList<T> : BindingList<T>
 	{		
+		private bool isSorted;
+		private ListSortDirection sortDirection;
+		private PropertyDescriptor sortProperty;
+
 		/// <summary>
 		/// Overrides the ApplySortCore Method.
 		/// </summary>
@@ -20,6 +24,9 @@ namespace EvvaTo.DemoApplication
 			{
 				PropertyComparer<T> sortComparer = new PropertyComparer<T>(properyDescriptor, direction == ListSortDirection.Ascending);
 				items.Sort(sortComparer);
+				isSorted = true;
+				sortDirection = direction;
+				sortProperty = properyDescriptor;
 			}
 			// Reset with index -1 tells the bound grid to re-read every row, since any row may
 			// have moved.
@@ -35,5 +42,20 @@ namespace EvvaTo.DemoApplication
 		/// Overrides the SupportsSortingCore Property.
 		/// </summary>
 		protected override bool SupportsSortingCore { get { return true; } }
+
+		/// <summary>
+		/// Overrides the IsSortedCore Property.
+		/// </summary>
+		protected override bool IsSortedCore { get { return isSorted; } }
+
+		/// <summary>
+		/// Overrides the SortDirectionCore Property.
+		/// </summary>
+		protected override ListSortDirection SortDirectionCore { get { return sortDirection; } }
+
+		/// <summary>
+		/// Overrides the SortPropertyCore Property.
+		/// </summary>
+		protected override PropertyDescriptor SortPropertyCore { get { return sortProperty; } }
 	}
 }

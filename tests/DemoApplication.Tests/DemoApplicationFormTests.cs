@@ -77,9 +77,13 @@ namespace EvvaTo.DemoApplication.Tests
                 grid.Sort(grid.Columns["FirstName"], System.ComponentModel.ListSortDirection.Ascending);
                 string[] ascending = { null, "Ana", "Andrea", "bea", "Frea", "Lorna", "Maria", "Nicol" };
                 Assert.Equal(ascending, clients.Select(client => client.FirstName));
+                System.ComponentModel.IBindingList sorted = clients;
+                Assert.True(sorted.IsSorted);
+                Assert.Equal("FirstName", sorted.SortProperty.Name);
 
                 grid.Sort(grid.Columns["FirstName"], System.ComponentModel.ListSortDirection.Descending);
                 Assert.Equal(ascending.Reverse(), clients.Select(client => client.FirstName));
+                Assert.Equal(System.ComponentModel.ListSortDirection.Descending, sorted.SortDirection);
             }
         }
 
