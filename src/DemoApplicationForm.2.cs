@@ -560,10 +560,16 @@ namespace EvvaTo.DemoApplication
 		        // CreateInstance then throws, and the catch below reports it.
 		        EnvDTE80.DTE2 dte2 = (EnvDTE80.DTE2)Activator.CreateInstance(
                     Type.GetTypeFromProgID("VisualStudio.DTE.8.0"));
-		        dte2.ExecuteCommand("Tools.InstallCommunityControls", "");
-		        // This quits the Visual Studio automation instance started above once the command
-		        // has run.
-		        dte2.Quit();
+		        try
+		        {
+		            dte2.ExecuteCommand("Tools.InstallCommunityControls", "");
+		        }
+		        finally
+		        {
+		            // This quits the Visual Studio automation instance started above once the
+		            // command has run, or has failed.
+		            dte2.Quit();
+		        }
             }
             catch (Exception ex)
             {

@@ -107,14 +107,19 @@ namespace EvvaTo.DemoApplication
                     EnvDTE80.DTE2 dte2 = (EnvDTE80.DTE2)Activator.CreateInstance(Type.GetTypeFromProgID("VisualStudio.DTE.8.0"));
                     // The command is run on a fresh environment instance, which is then closed, so
                     // the toolbox is set up without the user opening the environment.
-                    dte2.ExecuteCommand("Tools.InstallCommunityControls", "");
-
-                    // Close VS
-                    dte2.Quit();
+                    try
+                    {
+                        dte2.ExecuteCommand("Tools.InstallCommunityControls", "");
+                    }
+                    finally
+                    {
+                        // Close VS
+                        dte2.Quit();
+                    }
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show("The component cannot be installed in VS2005 Toolbox due to the following reason:" + Environment.NewLine + ex.Message, "Warning", MessageBoxButtons.OK, MessageBoxIcon.Question);
+                    MessageBox.Show("The component cannot be installed in VS2005 Toolbox due to the following reason:" + Environment.NewLine + ex.Message, "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
 
