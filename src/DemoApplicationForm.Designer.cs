@@ -488,7 +488,7 @@ namespace EvvaTo.DemoApplication
             this.Name = "DemoApplicationForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "DataGridView 1.1.1 demo application";
-            this.Load += new System.EventHandler(this.SampleApplicationForm_Load);
+            this.Load += new System.EventHandler(this.DemoApplicationForm_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewFirst)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewSecond)).EndInit();
             this.contextMenuStrip.ResumeLayout(false);

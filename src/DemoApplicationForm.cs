@@ -341,7 +341,7 @@ namespace EvvaTo.DemoApplication
             }
         }
 
-        private void SampleApplicationForm_Load(object sender, EventArgs e)
+        private void DemoApplicationForm_Load(object sender, EventArgs e)
         {
             //# Show start splash...
             this.timerSplash.Start();
